@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace AxACPDFCREXTLib {
+	[ClassInterface(ClassInterfaceType.None)]
+	public class AxacBookmarkCtrlEventMulticaster : ACPDFCREXTLib._IacBookmarkCtrlEvents {
+		private AxacBookmarkCtrl parent;
+
+		public AxacBookmarkCtrlEventMulticaster(AxacBookmarkCtrl parent) {
+			this.parent = parent;
+		}
+		public virtual void SizeToZero() {
+			EventArgs e = new EventArgs();
+			// Raised with parent as sender, so handlers see the control rather than this
+			// multicaster.
+			parent.RaiseOnSizeToZero(parent, e);
+		}
+	}
+}
