@@ -1,8 +1,6 @@
 namespace AxACPDFCREXTLib {
     using System;
     using System.Runtime.InteropServices;
-    using System.Security.Permissions;
-    using System.Windows.Forms;
     
     /// <summary>
     ///An implementation of the '_IacPropCtrlEvents' sink interface.
