@@ -10,10 +10,9 @@ namespace AxACPDFCREXTLib {
 			this.parent = parent;
 		}
 		public virtual void SizeToZero() {
-			EventArgs e = new EventArgs();
 			// Raised with parent as sender, so handlers see the control rather than this
 			// multicaster.
-			parent.RaiseOnSizeToZero(parent, e);
+			parent.RaiseOnSizeToZero(parent, new EventArgs());
 		}
 	}
 }

@@ -19,18 +19,15 @@ namespace AxACPDFCREXTLib {
         
         public virtual void OpeningChildDialog() {
             // These events carry no data, so a new empty EventArgs is passed each time.
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOpeningChildDialog(parent, e);
+            parent.RaiseOnOpeningChildDialog(parent, new EventArgs());
         }
         
         public virtual void ClosingChildDialog() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnClosingChildDialog(parent, e);
+            parent.RaiseOnClosingChildDialog(parent, new EventArgs());
         }
         
         public virtual void SelectedObjectChanged() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnSelectedObjectChanged(parent, e);
+            parent.RaiseOnSelectedObjectChanged(parent, new EventArgs());
         }
     }
     
@@ -63,9 +60,8 @@ namespace AxACPDFCREXTLib {
         }
         
         public virtual void ThumbSelected(int page){
-            _IacThumbnailCtrlEvents_ThumbSelectedEvent e = new _IacThumbnailCtrlEvents_ThumbSelectedEvent(page);
             // This event has no ref parameter, so nothing returns from handlers.
-            parent.RaiseOnThumbSelected(parent, e);
+            parent.RaiseOnThumbSelected(parent, new _IacThumbnailCtrlEvents_ThumbSelectedEvent(page));
         }
         
         public virtual void ShowMessage(ACPDFCREXTLib.acThumbnailCtrlShowMsgConsts message, ref int showDefault){
